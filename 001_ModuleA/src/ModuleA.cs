@@ -1,0 +1,26 @@
+using Microsoft.Practices.Composite.Modularity;
+using Microsoft.Practices.Composite.Regions;
+using Microsoft.Practices.Unity;
+
+namespace ModuleA
+{
+    public class ModuleA : IModule
+    {
+        private IRegionManager _regionManager;
+        private IUnityContainer _container;
+
+        /// <summary>
+        /// Prism builds this module through the container, which supplies both arguments; they are
+        /// stored but Initialize does not use them yet.
+        /// </summary>
+        public ModuleA(IRegionManager regionManager, IUnityContainer container)
+        {
+            _regionManager = regionManager;
+            _container = container;
+        }
+
+        public void Initialize()
+        {
+        }
+    }
+}

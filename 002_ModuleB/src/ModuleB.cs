@@ -1,5 +1,5 @@
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace ModuleB
 {

@@ -1,6 +1,6 @@
 using System.Threading;
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace ModuleB
 {

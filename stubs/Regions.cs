@@ -2,6 +2,10 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls.Primitives;
+using System.Windows.Data;
 using CommonServiceLocator;
 
 namespace Microsoft.Practices.Composite.Regions
@@ -26,6 +30,26 @@ namespace Microsoft.Practices.Composite.Regions
         }
 
         public RegionCollection Regions { get; private set; }
+
+        /// <summary>
+        /// Shows the views of the region of this name as the selector's items, and keeps the
+        /// selected item and the region's active view the same both ways.
+        /// </summary>
+        public static readonly DependencyProperty RegionNameProperty = DependencyProperty.RegisterAttached(
+            "RegionName", typeof(string), typeof(RegionManager), new PropertyMetadata(OnRegionNameChanged));
+
+        public static void SetRegionName(DependencyObject element, string regionName)
+        {
+            element.SetValue(RegionNameProperty, regionName);
+        }
+
+        private static void OnRegionNameChanged(DependencyObject element, DependencyPropertyChangedEventArgs e)
+        {
+            var region = ServiceLocator.Current.GetInstance<IRegionManager>().Regions[(string)e.NewValue];
+            var selector = (Selector)element;
+            selector.ItemsSource = region.Views;
+            selector.SetBinding(Selector.SelectedItemProperty, new Binding("ActiveView") { Source = region, Mode = BindingMode.TwoWay });
+        }
     }
 
     /// <summary>
@@ -50,8 +74,12 @@ namespace Microsoft.Practices.Composite.Regions
         }
     }
 
-    public class Region : IRegion
+    public class Region : IRegion, INotifyPropertyChanged
     {
+        private object _activeView;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
         public Region()
         {
             Views = new ObservableCollection<object>();
@@ -59,7 +87,18 @@ namespace Microsoft.Practices.Composite.Regions
 
         public ObservableCollection<object> Views { get; private set; }
 
-        public object ActiveView { get; private set; }
+        public object ActiveView
+        {
+            get { return _activeView; }
+            set
+            {
+                _activeView = value;
+                if (PropertyChanged != null)
+                {
+                    PropertyChanged(this, new PropertyChangedEventArgs("ActiveView"));
+                }
+            }
+        }
 
         public void Activate(object view)
         {

@@ -10,8 +10,8 @@ namespace ModuleA
         private IUnityContainer _container;
 
         /// <summary>
-        /// Prism builds this module through the container, which supplies both arguments; they are
-        /// stored but Initialize does not use them yet.
+        /// Prism builds this module through the container, which supplies both arguments; Initialize
+        /// registers the module's view models through the region manager.
         /// </summary>
         public ModuleA(IRegionManager regionManager, IUnityContainer container)
         {
@@ -21,6 +21,8 @@ namespace ModuleA
 
         public void Initialize()
         {
+            _regionManager.RegisterViewWithRegion("MainRegion", typeof(Panel1Vm));
+            _regionManager.RegisterViewWithRegion("MainRegion", typeof(Panel2Vm));
         }
     }
 }

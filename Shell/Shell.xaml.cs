@@ -1,0 +1,12 @@
+using System.Windows;
+
+namespace ViewTester
+{
+    public partial class Shell : Window
+    {
+        public Shell()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -31,19 +31,19 @@ namespace ModuleB
         /// </summary>
         private void Activate(object sender, RoutedEventArgs e)
         {
-            var region = ServiceLocator.Current.GetInstance<IRegionManager>();
-            foreach (var view in region.Regions["MainRegion"].Views)
+            var regionManager = ServiceLocator.Current.GetInstance<IRegionManager>();
+            foreach (var view in regionManager.Regions["MainRegion"].Views)
             {
                 // Matches on the type name as a substring, so any type whose name contains
                 // "Panel3Vm" also counts.
                 if (view.GetType().Name.Contains("Panel3Vm"))
                 {
-                    region.Regions["MainRegion"].Activate(view);
+                    regionManager.Regions["MainRegion"].Activate(view);
                     // Return after the first match, so at most one view is activated per click.
                     return;
                 }
             }
-            region.RegisterViewWithRegion("MainRegion", typeof(Panel3Vm));
+            regionManager.RegisterViewWithRegion("MainRegion", typeof(Panel3Vm));
         }
     }
 }

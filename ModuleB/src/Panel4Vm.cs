@@ -6,8 +6,8 @@ namespace ModuleB
     public class Panel4Vm : ViewTesterVm
     {
         public Panel4Vm()
-{
-    Title = "Panel4Vm";
+        {
+            Title = "Panel4Vm";
         }
 
         public string Title { get; set; }
